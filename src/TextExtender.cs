@@ -1,0 +1,4 @@
+using UnityEngine.UI;
+
+public class TextExtender:Text{
+}
