@@ -26,7 +26,7 @@ namespace ArabicSupport
 			for (int i = 0; i < s.Length; i++) {
 				int next = Beside (s, i, 1);
 				bool joinedBefore = Count (s, Beside (s, i, -1)) == 4;
-				int alef = s [i] == '\u0644' && next == i + 1 ? Alefs.IndexOf (s [next]) : -1;
+				int alef = s [i] == '\u0644' && next == i + 1 && next < s.Length ? Alefs.IndexOf (s [next]) : -1;
 				int count = s [i] == Tatweel ? 0 : Count (s, i);
 				if (alef >= 0) {
 					shaped.Append ((char)(0xFEF5 + 2 * alef + (joinedBefore ? 1 : 0)));
