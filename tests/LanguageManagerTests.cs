@@ -72,4 +72,26 @@ public class LanguageManagerTests
 		Assert.Equal (longText, string.Concat (rows));
 		Assert.Equal ("Good luck!", LanguageManager.SplitRowsManuely ("Good luck!", rect, text));
 	}
+
+	[Fact]
+	public void ThaiDeviceLoadsThaiWithItsMarksAdjusted ()
+	{
+		PlayerPrefs.DeleteKey (LanguageManager.ChoosenLanguageString);
+		Start (SystemLanguage.Thai);
+		Assert.Equal ("_th", PlayerPrefs.GetString (LanguageManager.ChoosenLanguageString));
+		Assert.Equal ("\u0E40\u0E25\uF70A\u0E19\u0E40\u0E25\u0E22", LanguageManager.playNow);
+		Assert.Equal ("\u0E40\u0E23\u0E34\u0E48\u0E21", LanguageManager.startButton);
+		Assert.Equal ("\u0E01\u0E23\u0E30\u0E40\u0E1B\uF708\u0E32", LanguageManager.Scene1Words [22]);
+	}
+
+	[Fact]
+	public void ArabicIsShapedAndInVisualOrderFromEntry114On ()
+	{
+		PlayerPrefs.SetString (LanguageManager.ChoosenLanguageString, "_ar");
+		Start (SystemLanguage.English);
+		Assert.Equal ("\u0627\u0644\u0623\u0634\u064A\u0627\u0621 \u0627\u0644\u0645\u062E\u0641\u064A\u0629", LanguageManager.hiddenObject);
+		Assert.Equal ("\uFEE5\uFEF5\uFE8D \uFE90\uFECC\uFEDF\uFE8D", LanguageManager.playNow);
+		Assert.StartsWith (".", LanguageManager.TutorialSentance);
+		Assert.Contains ("Carolina", LanguageManager.TutorialSentance);
+	}
 }
