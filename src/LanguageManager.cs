@@ -1149,8 +1149,7 @@ public class LanguageManager:MonoBehaviour{
 	public static string SplitRowsManuely (string textToFix, Vector2 rectSize, TextExtender textComp)
 	{
 		TextGenerator textGen = new TextGenerator (textToFix.Length);
-		Vector2 extents = rectSize;
-		textGen.Populate (textToFix, textComp.GetGenerationSettings (extents));
+		textGen.Populate (textToFix, textComp.GetGenerationSettings (rectSize));
 		if (textGen.lineCount > 1) {
 			string tempString = string.Empty;
 			for (int i = 0; i < textGen.lineCount - 1; i++) {
